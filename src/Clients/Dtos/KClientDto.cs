@@ -1,0 +1,10 @@
+/* A K client as the API returns it. */
+using System;
+using Volo.Abp.Application.Dtos;
+
+namespace Zalvotia.Ics.TestRoom.Clients.Dtos;
+
+public class KClientDto : EntityDto<Guid>
+{
+    public string Name { get; set; }
+}

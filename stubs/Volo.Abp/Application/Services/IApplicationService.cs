@@ -1,0 +1,6 @@
+/* Stand-in for ABP's IApplicationService marker. */
+namespace Volo.Abp.Application.Services;
+
+public interface IApplicationService
+{
+}

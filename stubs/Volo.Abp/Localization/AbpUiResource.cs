@@ -1,0 +1,6 @@
+/* Stand-in for ABP's AbpUiResource marker. */
+namespace Localization.Resources.AbpUi;
+
+public class AbpUiResource
+{
+}
