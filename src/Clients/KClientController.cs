@@ -66,6 +66,6 @@ public class KClientController : TestRoomController, IKClientAppService
     [HttpGet, Route("all")]
     public virtual Task<List<KClientDto>> GetAllListAsync()
     {
-        return _service.GetAllListAsync(); ;
+        return _service.GetAllListAsync();
     }
 }
